@@ -26,6 +26,13 @@ namespace Microsoft.Office.Interop.Word
     Document Add([In, Optional, MarshalAs(UnmanagedType.Struct)] ref object Template, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object NewTemplate, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object DocumentType, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object Visible);
   }
 
+  [ComImport]
+  [Guid("0002096B-0000-0000-C000-000000000046")]
+  [TypeIdentifier]
+  public interface Document
+  {
+  }
+
   [Guid("458C4ACC-B973-3A1A-8E72-F3361D5D9F55")]
   [TypeIdentifier("00020905-0000-0000-c000-000000000046", "Microsoft.Office.Interop.Word.WdWindowState")]
   public enum WdWindowState
